@@ -222,6 +222,13 @@ namespace FentaVo
             this.devgridMember.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.devgridMemberView});
             // 
+            // devgridMemberView
+            // 
+            this.devgridMemberView.GridControl = this.devgridMember;
+            this.devgridMemberView.Name = "devgridMemberView";
+            this.devgridMemberView.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.devgridMemberView_RowCellStyle);
+            this.devgridMemberView.Click += new System.EventHandler(this.devgridMemberView_Click);
+            // 
             // layoutControlGroup4
             // 
             this.layoutControlGroup4.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.False;

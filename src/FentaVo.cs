@@ -38,10 +38,9 @@ namespace FentaVo
             splitContainerControl1.SplitterPosition = Convert.ToInt32(h * 0.6);
 
             int w = Screen.PrimaryScreen.Bounds.Width;
-            // Setting the splitter to the full screen width, for example 1920, pushes the
-            // follow-up grid to its minimum width at first. The user has to drag the splitter to
-            // see it.
-            splitContainerControlReview.SplitterPosition = Convert.ToInt32(w);
+            // The member grid gets 75 percent of the primary screen's width, as the designer's 1100
+            // of 1420 does, so the follow-up grid beside it is in view without dragging.
+            splitContainerControlReview.SplitterPosition = Convert.ToInt32(w * 0.75);
 
 
             
