@@ -362,10 +362,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                     e.Graphics.DrawString(Convert.ToString(e.FormattedValue), e.CellStyle.Font, brush, Rectangle.Inflate(e.CellBounds, -2, -2));
                 e.Handled = true;
             };
-            table.CurrentCellDirtyStateChanged += (s, e) =>
+            table.CellContentClick += (s, e) =>
             {
-                if (table.IsCurrentCellDirty)
-                    table.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                // A tick is kept at once, not only when the user leaves the cell.
+                if (e.RowIndex >= 0 && IsCheck(visible[e.ColumnIndex]))
+                    table.EndEdit();
             };
             table.CellValueChanged += (s, e) =>
             {
