@@ -79,8 +79,9 @@ namespace FentaVo.Tests
                 {
                     foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                     {
+                        // Answered from the message queue, so a box the answer opens is answered too.
                         if (seen.Add(form))
-                            answer(form);
+                            form.BeginInvoke(answer, form);
                     }
                 };
                 timer.Start();
