@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using NPOI.SS.UserModel;
 using Xunit;
@@ -66,6 +67,7 @@ namespace FentaVo.Tests
 
             Assert.Equal(new object[] { "海南三亚5日游", "承德避暑山庄3日游" }, Column(View(form, "devgridMemberDetail"), "nvcProductName"));
             Assert.Equal(new object[] { "客户腿脚不便，推荐短线慢游产品。" }, Column(View(form, "devGridReview"), "nvcReviewContent"));
+            Assert.True(Find<GridControl>(form, "devGridReview").Width > 100, "the follow-up grid is out of view");
         }
 
         [Fact]
