@@ -38,16 +38,19 @@ namespace DevExpress.XtraEditors.Controls
         public string Caption { get; }
     }
 
-    public class EditorButtonCollection : Collection<EditorButton>
+    public class ItemCollection<T> : Collection<T>
+    {
+        public void AddRange(T[] items)
+        {
+            foreach (T item in items)
+                Add(item);
+        }
+    }
+
+    public class EditorButtonCollection : ItemCollection<EditorButton>
     {
         /// <summary>Tells the owning editor of each added button, so it can show it.</summary>
         internal Action<EditorButton> Added;
-
-        public void AddRange(EditorButton[] buttons)
-        {
-            foreach (EditorButton button in buttons)
-                Add(button);
-        }
 
         protected override void InsertItem(int index, EditorButton item)
         {
@@ -81,14 +84,8 @@ namespace DevExpress.XtraEditors.Controls
         public bool Visible { get; set; } = true;
     }
 
-    public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
+    public class LookUpColumnInfoCollection : ItemCollection<LookUpColumnInfo>
     {
-        public void AddRange(LookUpColumnInfo[] columns)
-        {
-            foreach (LookUpColumnInfo column in columns)
-                Add(column);
-        }
-
         public LookUpColumnInfo this[string fieldName]
         {
             get { return this.FirstOrDefault(c => c.FieldName == fieldName); }
@@ -108,14 +105,8 @@ namespace DevExpress.XtraEditors.Controls
         public CheckState CheckState { get; set; }
     }
 
-    public class CheckedListBoxItemCollection : Collection<CheckedListBoxItem>
+    public class CheckedListBoxItemCollection : ItemCollection<CheckedListBoxItem>
     {
-        public void AddRange(CheckedListBoxItem[] items)
-        {
-            foreach (CheckedListBoxItem item in items)
-                Add(item);
-        }
-
         /// <summary>The ticked items' values, in the items' order.</summary>
         public List<object> GetCheckedValues()
         {
