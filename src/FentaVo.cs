@@ -23,6 +23,8 @@ namespace FentaVo
         /// Holds the result of the last search, and it is the list bound to the member grid.
         /// </summary>
         List<sysMemberClass> sysMemeberlistData;
+        /// <summary>The 选择 ticks of the bound list, by list index.</summary>
+        Dictionary<int, object> selectedRows = new Dictionary<int, object>();
         sysMemberLike formlike = new sysMemberLike();
         public FentaVo()
         {
@@ -172,7 +174,8 @@ namespace FentaVo
             colum.Width = 50;
             colum.Visible = true;
             colum.VisibleIndex = i;
-            // The column is unbound, so the grid stores its value and not the member list.
+            // The column is unbound: DevgridMemberView_CustomUnboundColumnData keeps its ticks, not
+            // the member list.
             colum.UnboundType = DevExpress.Data.UnboundColumnType.Boolean;
             colum.OptionsColumn.AllowEdit = true;
             // A fixed width keeps the check box column narrow.
@@ -194,7 +197,8 @@ namespace FentaVo
             colum.OptionsColumn.AllowEdit = false;
             colum.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;//居中显示
             devgridMemberView.Columns.Add(colum);
-            // This handler supplies the RowNumber values. It is subscribed once, during Load.
+            // This handler supplies the RowNumber values and keeps the 选择 ticks. It is subscribed
+            // once, during Load.
             devgridMemberView.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.DevgridMemberView_CustomUnboundColumnData);
             i++;
 
@@ -971,8 +975,13 @@ namespace FentaVo
 
         private void DevgridMemberView_CustomUnboundColumnData(object sender, CustomColumnDataEventArgs e)
         {
-            // Only reads are handled. The grid asks for a value through this event for each
-            // unbound cell it shows.
+            // The grid asks for a value through this event for each unbound cell it shows, and
+            // hands a tick in the 选择 column back through it, to be kept by list index until the
+            // next search binds a new list.
+            if (e.Column.FieldName == "IsSelected" && e.IsSetData)
+                selectedRows[e.ListSourceRowIndex] = e.Value;
+            if (e.Column.FieldName == "IsSelected" && e.IsGetData && selectedRows.ContainsKey(e.ListSourceRowIndex))
+                e.Value = selectedRows[e.ListSourceRowIndex];
             if (e.Column.FieldName == "RowNumber" && e.IsGetData)
             {
                 // ListSourceRowIndex is the row's position in the bound list, not its on-screen
@@ -1067,6 +1076,7 @@ namespace FentaVo
 
                 // Binding the list to the grid, even a null list, replaces whatever the previous
                 // search showed.
+                selectedRows.Clear();
                 devgridMember.DataSource = sysMemeberlistData;
 
                 searchBtn.Enabled = true;
@@ -1109,7 +1119,7 @@ namespace FentaVo
             {
                 // Only the exact text "已付款" gets the green background. Any other state keeps the
                 // default colour.
-                if (((GridView)sender).GetRowCellValue(e.RowHandle, "nvcOrderState").ToString() == "已付款")
+                if (Convert.ToString(((GridView)sender).GetRowCellValue(e.RowHandle, "nvcOrderState")) == "已付款")
                 {
                     e.Appearance.BackColor = Color.FromArgb(149, 254, 181);
                 }
@@ -1180,6 +1190,7 @@ namespace FentaVo
                 }
                 catch (Exception ex)
                 {
+                    SplashScreenManager.CloseForm(false);
                     XtraMessageBox.Show("出错了，问题是：" + ex.Message);
                     return;
                 }
@@ -1195,11 +1206,13 @@ namespace FentaVo
                 }
                 catch (Exception ex)
                 {
+                    SplashScreenManager.CloseForm(false);
                     XtraMessageBox.Show("出错了，问题是：" + ex.Message);
                     return;
                 }
 
-                // The wait form is closed only after both grids have been filled.
+                // On success the wait form is closed after both grids have been filled; each catch
+                // above closes it before its message.
                 SplashScreenManager.CloseForm();
             }
         }

@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace FentaVo
@@ -19,8 +21,8 @@ namespace FentaVo
         {
             InitializeComponent();
 
-            // "n0" restricts the range boxes to whole numbers, which the Convert.ToInt32
-            // comparisons in okBtn_Click depend on.
+            // "n0" restricts the range boxes to whole numbers, shown with group separators such as
+            // 1,000, which the int.Parse comparisons in okBtn_Click read with NumberStyles.Number.
             iAge_mintext.Properties.Mask.EditMask = "n0";
             iAge_mintext.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             iAge_maxtext.Properties.Mask.EditMask = "n0";
@@ -244,33 +246,33 @@ namespace FentaVo
             strParm = "";
             if (nvcTelephonetext.Text != null && nvcTelephonetext.Text != "")
             {
-                strParm = strParm+",\"nvcTelephone\":\"" + nvcTelephonetext.Text + "\"";
+                strParm = strParm+",\"nvcTelephone\":" + JsonConvert.ToString(nvcTelephonetext.Text);
             }
             if (nvcPrevPeoPleNameLiketext.Text!=null&& nvcPrevPeoPleNameLiketext.Text != "")
             {
-                strParm = strParm + ",\"nvcPrevPeoPleNameLike\":\"" + nvcPrevPeoPleNameLiketext.Text + "\"";
+                strParm = strParm + ",\"nvcPrevPeoPleNameLike\":" + JsonConvert.ToString(nvcPrevPeoPleNameLiketext.Text);
             }
             if (nvcTravelNameLiketext.Text != null && nvcTravelNameLiketext.Text != "")
             {
-                strParm = strParm + ",\"nvcTravelNameLike\":\"" + nvcTravelNameLiketext.Text + "\"";
+                strParm = strParm + ",\"nvcTravelNameLike\":" + JsonConvert.ToString(nvcTravelNameLiketext.Text);
             }
 
             if (nvcAddNameLiketext.Text!=null&& nvcAddNameLiketext.Text!="")
             {
-                strParm = strParm + ",\"nvcAddNameLike\":\"" + nvcAddNameLiketext.Text + "\"";
+                strParm = strParm + ",\"nvcAddNameLike\":" + JsonConvert.ToString(nvcAddNameLiketext.Text);
             }
             if (nvcCardNumberLiketext.Text!=null&& nvcCardNumberLiketext.Text != "")
             {
-                strParm = strParm + ",\"nvcCardNumberLike\":\"" + nvcCardNumberLiketext.Text + "\"";
+                strParm = strParm + ",\"nvcCardNumberLike\":" + JsonConvert.ToString(nvcCardNumberLiketext.Text);
             }
             if (nvcSectorNametext.Text != null && nvcSectorNametext.Text != "")
             {
-                strParm = strParm + ",\"nvcSectorNameLike\":\"" + nvcSectorNametext.Text + "\"";
+                strParm = strParm + ",\"nvcSectorNameLike\":" + JsonConvert.ToString(nvcSectorNametext.Text);
             }
 
             if (nvcNickNameLiketext.Text != null && nvcNickNameLiketext.Text != "")
             {
-                strParm = strParm + ",\"nvcNickNameLike\":\"" + nvcNickNameLiketext.Text + "\"";
+                strParm = strParm + ",\"nvcNickNameLike\":" + JsonConvert.ToString(nvcNickNameLiketext.Text);
             }
 
             // Lookups send their display text, for example "二级", not the ID. Renaming an item in
@@ -313,7 +315,7 @@ namespace FentaVo
 
             if (nvcLastReviewNametext.Text != null && nvcLastReviewNametext.Text != "")
             {
-                strParm = strParm + ",\"nvcLastReviewNameLike\":\"" + nvcLastReviewNametext.Text + "\"";
+                strParm = strParm + ",\"nvcLastReviewNameLike\":" + JsonConvert.ToString(nvcLastReviewNametext.Text);
             }
 
 
@@ -326,8 +328,9 @@ namespace FentaVo
                 if (iAge_mintext.Text != "" && iAge_maxtext.Text != "")
                 {
                     // Both texts come from editors with the "n0" numeric mask set in the
-                    // constructor, and Convert.ToInt32 parses them as whole numbers.
-                    if (Convert.ToInt32(iAge_mintext.Text) > Convert.ToInt32(iAge_maxtext.Text))
+                    // constructor, and int.Parse reads them as whole numbers, group separators
+                    // included.
+                    if (int.Parse(iAge_mintext.Text, NumberStyles.Number) > int.Parse(iAge_maxtext.Text, NumberStyles.Number))
                     {
                         XtraMessageBox.Show("开始年龄要小于结束年龄", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
@@ -345,7 +348,7 @@ namespace FentaVo
             {
                 if (iIntegralAllLike_mintext.Text != "" && iIntegralAllLike_maxtext.Text !="")
                 {
-                    if (Convert.ToInt32(iIntegralAllLike_mintext.Text) > Convert.ToInt32(iIntegralAllLike_maxtext.Text))
+                    if (int.Parse(iIntegralAllLike_mintext.Text, NumberStyles.Number) > int.Parse(iIntegralAllLike_maxtext.Text, NumberStyles.Number))
                     {
                         XtraMessageBox.Show("开始积分要小于结束积分", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
@@ -362,7 +365,7 @@ namespace FentaVo
             {
                 if (iTravelTimesMixtext.Text != "" && iTravelTimesMaxtext.Text !="")
                 {
-                    if (Convert.ToInt32(iTravelTimesMixtext.Text) > Convert.ToInt32(iTravelTimesMaxtext.Text))
+                    if (int.Parse(iTravelTimesMixtext.Text, NumberStyles.Number) > int.Parse(iTravelTimesMaxtext.Text, NumberStyles.Number))
                     {
                         XtraMessageBox.Show("开始旅游次数要小于结束旅游次数", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
@@ -380,7 +383,7 @@ namespace FentaVo
             {
                 if (fcashBalanceLike_mintext.Text != "" && fcashBalanceLike_maxtext.Text !="")
                 {
-                    if (Convert.ToInt32(fcashBalanceLike_mintext.Text) > Convert.ToInt32(fcashBalanceLike_maxtext.Text))
+                    if (int.Parse(fcashBalanceLike_mintext.Text, NumberStyles.Number) > int.Parse(fcashBalanceLike_maxtext.Text, NumberStyles.Number))
                     {
                         XtraMessageBox.Show("开始现金余额要小于结束现金余额", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
@@ -397,7 +400,7 @@ namespace FentaVo
             {
                 if (fBalanceLike_mintext.Text != "" && fBalanceLike_maxtext.Text != "")
                 {
-                    if (Convert.ToInt32(fBalanceLike_mintext.Text) > Convert.ToInt32(fBalanceLike_maxtext.Text))
+                    if (int.Parse(fBalanceLike_mintext.Text, NumberStyles.Number) > int.Parse(fBalanceLike_maxtext.Text, NumberStyles.Number))
                     {
                         XtraMessageBox.Show("开始抵扣券要小于结束抵扣券", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
@@ -415,7 +418,7 @@ namespace FentaVo
             {
                 if (fConsumptionMintext.Text !="" && fConsumptionMaxtext.Text !="")
                 {
-                    if (Convert.ToInt32(fConsumptionMintext.Text) >Convert.ToInt32(fConsumptionMaxtext.Text))
+                    if (int.Parse(fConsumptionMintext.Text, NumberStyles.Number) >int.Parse(fConsumptionMaxtext.Text, NumberStyles.Number))
                     {
                         XtraMessageBox.Show("开始消费券要小于结束消费券","提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
@@ -491,7 +494,7 @@ namespace FentaVo
             {
                 if (fUseDepositMin.Text != "" && fUseDepositMax.Text != "")
                 {
-                    if (Convert.ToInt32(fUseDepositMin.Text) > Convert.ToInt32(fUseDepositMax.Text))
+                    if (int.Parse(fUseDepositMin.Text, NumberStyles.Number) > int.Parse(fUseDepositMax.Text, NumberStyles.Number))
                     {
                         XtraMessageBox.Show("开始定金余额要小于结束定金余额", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
@@ -508,17 +511,17 @@ namespace FentaVo
             // "去过" and "没去过" filters are sent as free text, and either or both may be present.
             if (txt_nvcCode.Text != null && txt_nvcCode.Text != "")
             {
-                strParm = strParm + ",\"nvcCode\":\"" + txt_nvcCode.Text + "\"";
+                strParm = strParm + ",\"nvcCode\":" + JsonConvert.ToString(txt_nvcCode.Text);
             }
 
             if (txt_nvcCodeNot.Text != null && txt_nvcCodeNot.Text != "")
             {
-                strParm = strParm + ",\"nvcCodeNot\":\"" + txt_nvcCodeNot.Text + "\"";
+                strParm = strParm + ",\"nvcCodeNot\":" + JsonConvert.ToString(txt_nvcCodeNot.Text);
             }
 
             if (nvcAddress.Text != null && nvcAddress.Text != "")
             {
-                strParm = strParm + ",\"nvcAddress\":\"" + nvcAddress.Text + "\"";
+                strParm = strParm + ",\"nvcAddress\":" + JsonConvert.ToString(nvcAddress.Text);
             }
 
             // A CheckEdit normally holds a bool, so this field is usually sent as "True" or

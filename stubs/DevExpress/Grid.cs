@@ -150,15 +150,19 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CustomColumnDataEventArgs : EventArgs
     {
-        internal CustomColumnDataEventArgs(GridColumn column, int listSourceRowIndex)
+        internal CustomColumnDataEventArgs(GridColumn column, int listSourceRowIndex, bool isSetData = false, object value = null)
         {
             Column = column;
             ListSourceRowIndex = listSourceRowIndex;
+            IsSetData = isSetData;
+            Value = value;
         }
 
         public GridColumn Column { get; }
         public int ListSourceRowIndex { get; }
-        public bool IsGetData { get { return true; } }
+        /// <summary>True when the grid asks for a value, false when it hands over the one the user set.</summary>
+        public bool IsGetData { get { return !IsSetData; } }
+        public bool IsSetData { get; }
         public object Value { get; set; }
     }
 
@@ -370,8 +374,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             table.CellValueChanged += (s, e) =>
             {
-                if (!filling && e.RowIndex >= 0)
-                    ticked[Tuple.Create(visible[e.ColumnIndex].FieldName, shown[e.RowIndex])] = table.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                if (filling || e.RowIndex < 0)
+                    return;
+                object value = table.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                ticked[Tuple.Create(visible[e.ColumnIndex].FieldName, shown[e.RowIndex])] = value;
+                CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(visible[e.ColumnIndex], shown[e.RowIndex], true, value));
             };
             table.CellClick += (s, e) =>
             {

@@ -11,6 +11,7 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using Newtonsoft.Json.Linq;
 using Xunit;
 using MainForm = FentaVo.FentaVo;
 
@@ -36,6 +37,16 @@ namespace FentaVo.Tests
             string prefix = "http://127.0.0.1:" + port + "/cgi/";
             new CgiServer.Server(dataFile).Start(prefix);
             return prefix;
+        }
+
+        /// <summary>Starts another server over a copy of the data, with change made to it.</summary>
+        public static string StartServer(Action<JObject> change)
+        {
+            JObject data = JObject.Parse(File.ReadAllText(DataFile));
+            change(data);
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, data.ToString());
+            return StartServer(file);
         }
 
         /// <summary>Opens the main window against the server at url; its Load runs.</summary>

@@ -1,11 +1,9 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
-using Newtonsoft.Json.Linq;
 using Xunit;
 using static FentaVo.Tests.Harness;
 
@@ -41,11 +39,7 @@ namespace FentaVo.Tests
         [Fact]
         public void A_bad_nickname_or_a_failed_call_shows_the_error_and_frees_the_buttons()
         {
-            JObject data = JObject.Parse(File.ReadAllText(DataFile));
-            data["members"][2]["nvcNickName"] = "not base64!";
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, data.ToString());
-            Form form = Open(StartServer(file));
+            Form form = Open(StartServer(data => data["members"][2]["nvcNickName"] = "not base64!"));
 
             Assert.StartsWith("出错了，问题是：", Messages(() => Click(form, "searchBtn")).Single());
             Assert.Null(SplashScreenManager.Default);
@@ -68,13 +62,28 @@ namespace FentaVo.Tests
         }
 
         [Fact]
-        public void Paid_orders_are_green()
+        public void A_failed_order_or_follow_up_call_shows_the_error_and_closes_the_wait_form()
         {
-            Form form = Open();
+            Form form = Open(StartServer(data => data.Remove("reviews")));
+            Click(form, "searchBtn");
+
+            Assert.StartsWith("出错了，问题是：", Messages(() => ClickCell(form, "devgridMember", 1, 2)).Single());
+            Assert.Equal(2, View(form, "devgridMemberDetail").RowCount);
+            Assert.Null(SplashScreenManager.Default);
+
+            pubClass.strCgiUrl = Url + "missing/";
+            Assert.StartsWith("出错了，问题是：", Messages(() => ClickCell(form, "devgridMember", 0, 2)).Single());
+            Assert.Null(SplashScreenManager.Default);
+        }
+
+        [Fact]
+        public void Paid_orders_are_green_and_the_others_plain_even_with_no_state()
+        {
+            Form form = Open(StartServer(data => data["orders"][2]["nvcOrderState"] = null));
             Click(form, "searchBtn");
             ClickCell(form, "devgridMember", 0, 2);
 
-            Assert.Equal(new object[] { "已付款", "已付款", "未付款" }, Column(View(form, "devgridMemberDetail"), "nvcOrderState"));
+            Assert.Equal(new object[] { "已付款", "已付款", null }, Column(View(form, "devgridMemberDetail"), "nvcOrderState"));
             Assert.Equal(Color.FromArgb(149, 254, 181), CellColour(form, "devgridMemberDetail", 1, 5));
             Assert.Equal(Plain, CellColour(form, "devgridMemberDetail", 2, 5));
         }
