@@ -1052,8 +1052,8 @@ namespace FentaVo
                 // The field is cleared before the request so a failed call does not leave the
                 // previous result in it.
                 sysMemeberlistData = null;
-                string Status = CGIHelper.HttpWebRequestPost(iRunData, pubClass.strCgiUrl + "Get_SysMemberInfo");
-                sysMemeberlistData = CGIHelper.DeserializeJsonToList<sysMemberClass>(Status);
+                string retdata = CGIHelper.HttpWebRequestPost(iRunData, pubClass.strCgiUrl + "Get_SysMemberInfo");
+                sysMemeberlistData = CGIHelper.DeserializeJsonToList<sysMemberClass>(retdata);
 
                 SplashScreenManager.CloseForm();
 
