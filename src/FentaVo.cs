@@ -1006,27 +1006,27 @@ namespace FentaVo
             searchBtn.Enabled = false;
             likeSearchBtn.Enabled = false;
 
-            string bisDel = "";
+            string strFilter = "";
             // The lookup IDs map directly to the sent flag: ID 0 sends "0", and any other ID sends
             // "1". The flag is sent as a string, not a number.
             if (Convert.ToString(bIsDelMemberlookUp.GetColumnValue("ID")) == "0")
             {
-                bisDel += ",\"bIsDel\":\"0\" ";
+                strFilter += ",\"bIsDel\":\"0\" ";
             }
             else
             {
-                bisDel += ",\"bIsDel\":\"1\" ";
+                strFilter += ",\"bIsDel\":\"1\" ";
             }
             if (MemberNametext.Text != "" || MemberNametext.Text != null)
             {
                 // JsonConvert.ToString wraps the name in quotes and escapes it, so a name
                 // containing a quote or a backslash keeps the JSON valid.
-                bisDel += ",\"nvcMerberName\":" + JsonConvert.ToString(MemberNametext.Text);
+                strFilter += ",\"nvcMerberName\":" + JsonConvert.ToString(MemberNametext.Text);
 
             }
             // nvcFuzzy is always sent empty here. Criteria from the fuzzy search arrive only
             // through strVal.
-            bisDel += ",\"nvcFuzzy\":\"\"";
+            strFilter += ",\"nvcFuzzy\":\"\"";
             ObservableCollection<sysFirmSearch> FirmIDArray = new ObservableCollection<sysFirmSearch>();
 
             var checkedValues = checkedComboBoxEdit.Properties.Items.GetCheckedValues();
@@ -1041,11 +1041,11 @@ namespace FentaVo
             }
 
             string retStrArr = JsonConvert.SerializeObject(FirmIDArray);
-            // The request body is built by joining strings. bisDel and strVal each begin with a
+            // The request body is built by joining strings. strFilter and strVal each begin with a
             // comma so they slot in as extra members of the same object. For example, strVal
             // ",\"x\":1" ends up as ...\"nvcAddID\":\"u\",\"bIsDel\":\"0\"
             // ,...,\"x\":1,\"FirmIDArray\":[...].
-            string iRunData = "[{\"nvcCookieID\":\"" + pubClass.nvcCookieID + "\",\"iRunType\":0 ,\"nvcAddID\":\"" + pubClass.uSysUserID + "\"" + bisDel + strVal + ",\"FirmIDArray\":" + retStrArr + "}]";
+            string iRunData = "[{\"nvcCookieID\":\"" + pubClass.nvcCookieID + "\",\"iRunType\":0 ,\"nvcAddID\":\"" + pubClass.uSysUserID + "\"" + strFilter + strVal + ",\"FirmIDArray\":" + retStrArr + "}]";
 
             try
             {
