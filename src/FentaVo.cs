@@ -1236,7 +1236,7 @@ namespace FentaVo
                 if (FileDialog.ShowDialog() == DialogResult.OK)
                 {
                     //获得文件路径 
-                    string localFilePath = FileDialog.FileName.ToString();
+                    string localFilePath = FileDialog.FileName;
                     //调用方法
                     devgridMemberView.ExportToXls(localFilePath);
                 }
@@ -1268,7 +1268,7 @@ namespace FentaVo
                 if (FileDialog.ShowDialog() == DialogResult.OK)
                 {
                     //获得文件路径 
-                    string localFilePath = FileDialog.FileName.ToString();
+                    string localFilePath = FileDialog.FileName;
                     //调用方法
                     devgridMemberView.ActiveFilterString = "[IsSelected] = true";//过滤选中的数据
                     devgridMemberView.ExportToXlsx(localFilePath);
