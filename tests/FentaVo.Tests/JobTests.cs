@@ -12,7 +12,7 @@ using static FentaVo.Tests.Harness;
 
 namespace FentaVo.Tests
 {
-    /// <summary>One test a job of shared/PLAN.md, through FentaVo's own forms.</summary>
+    /// <summary>One test for each thing a user does in FentaVo, through its own forms.</summary>
     public class JobTests
     {
         [Fact]
