@@ -38,7 +38,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnTextChanged(EventArgs e)
         {
-            // A numeric mask keeps whole numbers only, short enough for Convert.ToInt32.
+            // A numeric mask keeps whole numbers only, short enough for int.Parse.
             if (Properties.Mask.MaskType == MaskType.Numeric)
             {
                 string digits = new string(Text.Where(c => c >= '0' && c <= '9').Take(9).ToArray());
